@@ -37,7 +37,7 @@ namespace LORLAZO
 			this.btnOK.AutoSize = true;
 			this.btnOK.AutoSizeMode = AutoSizeMode.GrowAndShrink;
 			this.btnOK.FlatStyle = FlatStyle.Flat;
-			this.btnOK.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.btnOK.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.btnOK.Location = new Point(277, 12);
 			this.btnOK.Name = "btnOK";
 			this.btnOK.Size = new Size(49, 36);
@@ -49,7 +49,7 @@ namespace LORLAZO
 			//txtZoom
 			//
 			this.txtZoom.BorderStyle = BorderStyle.FixedSingle;
-			this.txtZoom.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.txtZoom.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.txtZoom.Location = new Point(136, 16);
 			this.txtZoom.Name = "txtZoom";
 			this.txtZoom.Size = new Size(135, 29);
@@ -58,7 +58,7 @@ namespace LORLAZO
 			//lblZoom
 			//
 			this.lblZoom.AutoSize = true;
-			this.lblZoom.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, System.Convert.ToByte(0));
+			this.lblZoom.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.lblZoom.Location = new Point(12, 18);
 			this.lblZoom.Name = "lblZoom";
 			this.lblZoom.Size = new Size(123, 24);
