@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Resources;
 using System.Windows.Forms;
 
 namespace LORLAZO
